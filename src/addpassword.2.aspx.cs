@@ -2135,7 +2135,8 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control909()
     {
-        return new LiteralControl("\r\n        ");
+        // Closes outerPageContainer, which __control181 opens.
+        return new LiteralControl("\r\n    </div>\r\n    ");
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
