@@ -20,7 +20,7 @@ http {
     scgi_temp_path $run/scgi;
     server {
         listen 127.0.0.1:$PORT;
-        root $here/site;
+        root "$here/site";
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

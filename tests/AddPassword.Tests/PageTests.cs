@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -53,6 +54,27 @@ namespace AddPassword.Tests
 
             Assert.Equal(HttpStatusCode.OK, page.Status);
             Assert.Contains("Add new password to <strong>''</strong> Password List", page.Html);
+        }
+    }
+
+    public class StartTests
+    {
+        [Fact]
+        public void FromAFolderWithASpaceInItsPath_ServesThePage()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string checkout = Path.Combine(folder, "add password");
+            Directory.CreateSymbolicLink(checkout, SiteFixture.Root);
+            try
+            {
+                using (var site = new SiteFixture(checkout))
+                    Assert.Contains("Add new password to", site.NewBrowser().Get(SiteFixture.PagePath).Html);
+            }
+            finally
+            {
+                Directory.Delete(checkout);
+                Directory.Delete(folder);
+            }
         }
     }
 

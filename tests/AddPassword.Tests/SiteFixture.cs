@@ -21,14 +21,15 @@ namespace AddPassword.Tests
         public const string PagePath = "/passwords/shared/addpassword.aspx";
         readonly Process site;
 
-        public SiteFixture()
+        public SiteFixture() : this(Root) { }
+
+        // Starts root/start.sh by its full path, as a user does from another folder.
+        internal SiteFixture(string root)
         {
-            string root = AppContext.BaseDirectory;
-            while (!System.IO.File.Exists(System.IO.Path.Combine(root, "start.sh")))
-                root = System.IO.Path.GetDirectoryName(root);
             int port = FreePort();
             BaseAddress = new Uri("http://127.0.0.1:" + port);
-            var start = new ProcessStartInfo("bash", "start.sh") { WorkingDirectory = root, RedirectStandardOutput = true };
+            var start = new ProcessStartInfo("bash") { RedirectStandardOutput = true };
+            start.ArgumentList.Add(System.IO.Path.Combine(root, "start.sh"));
             start.Environment["PORT"] = port.ToString();
             start.Environment["FASTCGI_PORT"] = FreePort().ToString();
             site = Process.Start(start);
@@ -42,8 +43,23 @@ namespace AddPassword.Tests
                 }
                 catch (AggregateException) { }
                 if (DateTime.UtcNow > deadline)
+                {
+                    Dispose();
                     throw new TimeoutException("the site did not answer on " + BaseAddress);
+                }
                 Thread.Sleep(500);
+            }
+        }
+
+        // The checkout: the folder that holds start.sh.
+        public static string Root
+        {
+            get
+            {
+                string root = AppContext.BaseDirectory;
+                while (!System.IO.File.Exists(System.IO.Path.Combine(root, "start.sh")))
+                    root = System.IO.Path.GetDirectoryName(root);
+                return root;
             }
         }
 
