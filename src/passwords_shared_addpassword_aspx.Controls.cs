@@ -32,21 +32,18 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control808()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("</div>\r\n                    </td>\r\n                    </tr>\r\n                </table>\r\n            </div>\r\n        ");
         // Trace data for Page Inspector: the control, then two location numbers, then a flag that
         // is true for plain literal text and false for server controls. It only records where the
         // markup came from and does not affect rendering.
         object[] objArray1 = new object[5] { control1, null, 0x2576b, 0x74, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private global::Telerik.Web.UI.RadPageView __BuildControlBrowserPage()
     {
-        global::Telerik.Web.UI.RadPageView view2;
         global::Telerik.Web.UI.RadPageView view1 = new global::Telerik.Web.UI.RadPageView();
         // The field is assigned before children are added, so the page member points at this view
         // while its children are built.
@@ -79,34 +76,28 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)view1).AddParsedSubObject(control5);
         object[] objArray1 = new object[5] { view1, null, 0x251c8, 0x62d, false };
         this.__PageInspector_SetTraceData(objArray1);
-        view2 = view1;
-        return view2;
+        return view1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control809()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n\r\n        <!-- End of Browser Form Fields Tab -->  \r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x257f5, 0x3f, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private global::Telerik.Web.UI.RadMultiPage __BuildControlRadMultiPage1()
     {
-        global::Telerik.Web.UI.RadMultiPage page2;
         global::Telerik.Web.UI.RadMultiPage page1 = new global::Telerik.Web.UI.RadMultiPage();
         this.RadMultiPage1 = page1;
         page1.ApplyStyleSheetSkin(this);
         page1.ID = "RadMultiPage1";
-        global::Telerik.Web.UI.RadMultiPage page3 = page1;
         // A fixed 704px width, with float left below, keeps every page view the same width
         // whatever its content.
-        Unit unit1 = new Unit(704.0, UnitType.Pixel);
-        page3.Width = unit1;
+        page1.Width = new Unit(704.0, UnitType.Pixel);
         page1.CssClass = "multiPage";
         ((IAttributeAccessor)page1).SetAttribute("style", "float: left;");
         // Index 0 is the first RadPageView added below, PasswordDetailsPage. The views are indexed
@@ -143,26 +134,22 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)page1).AddParsedSubObject(control7);
         object[] objArray1 = new object[5] { page1, null, 0xd192, 0x186b9, false };
         this.__PageInspector_SetTraceData(objArray1);
-        page2 = page1;
-        return page2;
+        return page1;
     }
 
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control810()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("    \r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x2584b, 14, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private HtmlGenericControl __BuildControlwrapper()
     {
-        HtmlGenericControl control2;
         HtmlGenericControl control1 = new HtmlGenericControl("div");
         this.wrapper = control1;
         control1.ID = "wrapper";
@@ -181,25 +168,21 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)control1).AddParsedSubObject(control5);
         object[] objArray1 = new object[5] { control1, null, 0xcde0, 0x18a7f, false };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control811()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n           \r\n       ");
         object[] objArray1 = new object[5] { control1, null, 0x2585f, 22, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private global::Telerik.Web.UI.RadAjaxPanel __BuildControlRadAjaxPanel1()
     {
-        global::Telerik.Web.UI.RadAjaxPanel panel2;
         global::Telerik.Web.UI.RadAjaxPanel panel1 = new global::Telerik.Web.UI.RadAjaxPanel();
         this.RadAjaxPanel1 = panel1;
         panel1.ApplyStyleSheetSkin(this);
@@ -212,40 +195,34 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)panel1).AddParsedSubObject(control3);
         object[] objArray1 = new object[5] { panel1, null, 0xcd9e, 0x18aee, false };
         this.__PageInspector_SetTraceData(objArray1);
-        panel2 = panel1;
-        return panel2;
+        return panel1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control812()
     {
-        LiteralControl control2;
         // This closes two divs opened before the ajax panel content and opens popupFooter. The
         // sync notice, progress image and the three buttons added after it therefore sit inside
         // the footer.
         LiteralControl control1 = new LiteralControl("\r\n     </div>\r\n            </div>\r\n\r\n     <div id=\"popupFooter\" class=\"popupFooter\">\r\n          ");
         object[] objArray1 = new object[5] { control1, null, 0x2588c, 0x60, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control813()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n            ");
         object[] objArray1 = new object[5] { control1, null, 0x2594f, 14, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private Image __BuildControlImage3()
     {
-        Image image2;
         Image image1 = new Image();
         this.Image3 = image1;
         image1.ApplyStyleSheetSkin(this);
@@ -255,26 +232,22 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         image1.ImageAlign = ImageAlign.AbsBottom;
         object[] objArray1 = new object[5] { image1, null, 0x2595d, 0x63, false };
         this.__PageInspector_SetTraceData(objArray1);
-        image2 = image1;
-        return image2;
+        return image1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control814()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n            &nbsp;Password Sync tasks will be queued if Password updated.\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x259c0, 0x55, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private HtmlGenericControl __BuildControlSyncNotification()
     {
-        HtmlGenericControl control2;
         HtmlGenericControl control1 = new HtmlGenericControl("div");
         this.SyncNotification = control1;
         control1.ID = "SyncNotification";
@@ -290,25 +263,21 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)control1).AddParsedSubObject(control4);
         object[] objArray1 = new object[5] { control1, null, 0x258ec, 0x12f, false };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control815()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25a1b, 10, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private Image __BuildControlSaveProgressImage()
     {
-        Image image2;
         Image image1 = new Image();
         this.SaveProgressImage = image1;
         image1.ApplyStyleSheetSkin(this);
@@ -319,36 +288,30 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         image1.ImageAlign = ImageAlign.AbsMiddle;
         object[] objArray1 = new object[5] { image1, null, 0x25a25, 0x69, false };
         this.__PageInspector_SetTraceData(objArray1);
-        image2 = image1;
-        return image2;
+        return image1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control816()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25a8e, 10, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control817()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("Save");
         object[] objArray1 = new object[5] { control1, null, 0x25b27, 4, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LinkButton __BuildControlSaveButton()
     {
-        LinkButton button2;
         LinkButton button1 = new LinkButton();
         this.SaveButton = button1;
         button1.ApplyStyleSheetSkin(this);
@@ -363,37 +326,31 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)button1).AddParsedSubObject(control1);
         object[] objArray1 = new object[5] { button1, null, 0x25a98, 0xa4, false };
         this.__PageInspector_SetTraceData(objArray1);
-        button2 = button1;
-        return button2;
+        return button1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control818()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25b3c, 10, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control819()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("Save & Add Another");
         object[] objArray1 = new object[5] { control1, null, 0x25bd7, 0x12, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LinkButton __BuildControlSaveAddButton()
     {
-        LinkButton button2;
         LinkButton button1 = new LinkButton();
         this.SaveAddButton = button1;
         button1.ApplyStyleSheetSkin(this);
@@ -407,36 +364,30 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)button1).AddParsedSubObject(control1);
         object[] objArray1 = new object[5] { button1, null, 0x25b46, 180, false };
         this.__PageInspector_SetTraceData(objArray1);
-        button2 = button1;
-        return button2;
+        return button1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control820()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25bfa, 10, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control821()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("Cancel");
         object[] objArray1 = new object[5] { control1, null, 0x25c9d, 6, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LinkButton __BuildControlCancelButton()
     {
-        LinkButton button2;
         LinkButton button1 = new LinkButton();
         this.CancelButton = button1;
         button1.ApplyStyleSheetSkin(this);
@@ -451,37 +402,29 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)button1).AddParsedSubObject(control1);
         object[] objArray1 = new object[5] { button1, null, 0x25c04, 0xb0, false };
         this.__PageInspector_SetTraceData(objArray1);
-        button2 = button1;
-        return button2;
+        return button1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control822()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n    </div>\r\n     ");
         object[] objArray1 = new object[5] { control1, null, 0x25cb4, 0x13, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private global::Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel()
     {
-        global::Telerik.Web.UI.RadAjaxPanel panel2;
         global::Telerik.Web.UI.RadAjaxPanel panel1 = new global::Telerik.Web.UI.RadAjaxPanel();
         this.MainPanel = panel1;
         panel1.ApplyStyleSheetSkin(this);
         panel1.ID = "MainPanel";
-        global::Telerik.Web.UI.RadAjaxPanel panel3 = panel1;
         // Width and height are both 100%, so the panel fills its container. A percentage height
         // only resolves if the parent has a defined height.
-        Unit unit1 = new Unit(100.0, UnitType.Percentage);
-        panel3.Width = unit1;
-        global::Telerik.Web.UI.RadAjaxPanel panel4 = panel1;
-        unit1 = new Unit(100.0, UnitType.Percentage);
-        panel4.Height = unit1;
+        panel1.Width = new Unit(100.0, UnitType.Percentage);
+        panel1.Height = new Unit(100.0, UnitType.Percentage);
         panel1.CssClass = "mainPanel";
         LiteralControl control1 = this.__BuildControl__control182();
         ((IParserAccessor)panel1).AddParsedSubObject(control1);
@@ -523,20 +466,17 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         ((IParserAccessor)panel1).AddParsedSubObject(control10);
         object[] objArray1 = new object[5] { panel1, null, 0xca7b, 0x19263, false };
         this.__PageInspector_SetTraceData(objArray1);
-        panel2 = panel1;
-        return panel2;
+        return panel1;
     }
 
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control823()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n     <!-- Beginning Hidden Fields -->\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25cde, 0x31, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
 
@@ -545,7 +485,6 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
     [System.Diagnostics.DebuggerNonUserCode()]
     private CheckBox __BuildControlPG_IncludeAlphaSpecial()
     {
-        CheckBox box2;
         CheckBox box1 = new CheckBox();
         this.PG_IncludeAlphaSpecial = box1;
         box1.ApplyStyleSheetSkin(this);
@@ -557,19 +496,16 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         box1.Visible = false;
         object[] objArray1 = new object[5] { box1, null, 0x25d0f, 0x53, false };
         this.__PageInspector_SetTraceData(objArray1);
-        box2 = box1;
-        return box2;
+        return box1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control824()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25d62, 10, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
 
@@ -577,7 +513,6 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
     [System.Diagnostics.DebuggerNonUserCode()]
     private CheckBox __BuildControlPG_IncludeWordPhrases()
     {
-        CheckBox box2;
         CheckBox box1 = new CheckBox();
         this.PG_IncludeWordPhrases = box1;
         box1.ApplyStyleSheetSkin(this);
@@ -586,19 +521,16 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
         box1.Visible = false;
         object[] objArray1 = new object[5] { box1, null, 0x25d6c, 0x52, false };
         this.__PageInspector_SetTraceData(objArray1);
-        box2 = box1;
-        return box2;
+        return box1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control825()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25dbe, 10, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
 
@@ -606,33 +538,27 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
     [System.Diagnostics.DebuggerNonUserCode()]
     private TextBox __BuildControlMinLength()
     {
-        TextBox box2;
         TextBox box1 = new TextBox();
         this.MinLength = box1;
         box1.ApplyStyleSheetSkin(this);
         box1.ID = "MinLength";
-        TextBox box3 = box1;
-        Unit unit1 = new Unit(50.0, UnitType.Pixel);
-        box3.Width = unit1;
+        box1.Width = new Unit(50.0, UnitType.Pixel);
         // The 50px width has no effect while the box is hidden. It only matters if server code
         // makes it visible. Any value here is set server-side, never typed by the user.
         box1.Visible = false;
         object[] objArray1 = new object[5] { box1, null, 0x25dc8, 0x54, false };
         this.__PageInspector_SetTraceData(objArray1);
-        box2 = box1;
-        return box2;
+        return box1;
     }
 
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control826()
     {
-        LiteralControl control2;
         LiteralControl control1 = new LiteralControl("\r\n        ");
         object[] objArray1 = new object[5] { control1, null, 0x25e1c, 10, true };
         this.__PageInspector_SetTraceData(objArray1);
-        control2 = control1;
-        return control2;
+        return control1;
     }
 
 
@@ -640,21 +566,17 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
     [System.Diagnostics.DebuggerNonUserCode()]
     private TextBox __BuildControlMaxLength()
     {
-        TextBox box2;
         TextBox box1 = new TextBox();
         this.MaxLength = box1;
         box1.ApplyStyleSheetSkin(this);
         box1.ID = "MaxLength";
-        TextBox box3 = box1;
-        Unit unit1 = new Unit(50.0, UnitType.Pixel);
-        box3.Width = unit1;
+        box1.Width = new Unit(50.0, UnitType.Pixel);
         // Hidden like MinLength. Any code reading both as numbers must handle empty text, since
         // nothing on the page fills them.
         box1.Visible = false;
         object[] objArray1 = new object[5] { box1, null, 0x25e26, 0x54, false };
         this.__PageInspector_SetTraceData(objArray1);
-        box2 = box1;
-        return box2;
+        return box1;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
