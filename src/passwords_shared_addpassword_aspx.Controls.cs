@@ -28,7 +28,6 @@ public partial class passwords_shared_addpassword_aspx : global::passwords_share
     private void __PageInspector_BeginRenderTracing(object[] data) { }
     private void __PageInspector_EndRenderTracing(object[] data) { }
 
-    // Methods
     [System.Diagnostics.DebuggerNonUserCode()]
     private LiteralControl __BuildControl__control808()
     {
